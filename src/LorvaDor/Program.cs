@@ -1,0 +1,67 @@
+using System.Threading.Tasks;
+
+namespace LorvaDor
+{
+    class Program
+    {
+        public const string RestRootUri = "https://rest.example/rest/";
+        public const string ServerUri = "tcp://appserver.example:30031";
+        public const string Database = "E1_DEV_PARTNERS_TEST";
+        public const string UserName = "";
+        public const string Password = "";
+
+        static void Main(string[] args)
+        {
+            try
+            {
+                // Replaces the process-wide certificate check for every HTTPS call; a certificate
+                // is accepted only when the default validation reported no errors.
+                System.Net.ServicePointManager.ServerCertificateValidationCallback 
+                    = new System.Net.Security.RemoteCertificateValidationCallback(
+                        (sender, certificate, chain, errors) => errors == System.Net.Security.SslPolicyErrors.None
+                    );
+
+                // Wait() rethrows failures wrapped in an AggregateException, so the first catch
+                // handles the inner exceptions one by one.
+                Task.Run(async () =>
+                {
+                    await SimpleODataClientExamples.Example1();
+                }).Wait();
+            }
+            catch (System.AggregateException ae)
+            {
+                foreach (var e in ae.InnerExceptions)
+                    DisplayError(e);
+            }
+            catch (System.Exception ex)
+            {
+                DisplayError(ex);
+            }
+
+            // Holds the console open so the output stays visible until Enter is pressed.
+            System.Console.ReadLine();
+        }
+
+        static void DisplayError(System.Exception ex)
+        {
+            var e = ex;
+            // Walks the InnerException chain so the message of every nested cause is printed.
+            while (e != null)
+            {
+                System.Console.WriteLine(e.Message);
+                if (e is Simple.OData.Client.WebRequestException)
+                {
+                    // Parse throws if the response body is not XML.
+                    var xml = System.Xml.Linq.XDocument.Parse(
+                        ((Simple.OData.Client.WebRequestException)e).Response);
+                    // Searches for "message" elements in the root element's namespace, so elements
+                    // in any other namespace are skipped.
+                    var message = xml.Descendants(xml.Root.Name.Namespace + "message");
+                    foreach (var kvp in message) 
+                        if (kvp != null) System.Console.WriteLine(kvp.Value);
+                }
+                e = e.InnerException;
+            }
+        }
+    }
+}
