@@ -4,7 +4,7 @@ namespace LorvaDor
 {
     class Program
     {
-        public const string RestRootUri = "https://rest.example/rest/";
+        public static readonly string RestRootUri = System.Environment.GetEnvironmentVariable("LORVADOR_REST_ROOT") ?? "https://rest.example/rest/";
         public const string ServerUri = "tcp://appserver.example:30031";
         public const string Database = "E1_DEV_PARTNERS_TEST";
         public const string UserName = "";
@@ -21,11 +21,19 @@ namespace LorvaDor
                         (sender, certificate, chain, errors) => errors == System.Net.Security.SslPolicyErrors.None
                     );
 
+                // The first argument picks the example, 1 to 5; Example1 runs when none is given.
+                var examples = new System.Func<Task>[]
+                {
+                    SimpleODataClientExamples.Example1, SimpleODataClientExamples.Example2, SimpleODataClientExamples.Example3,
+                    SimpleODataClientExamples.Example4, SimpleODataClientExamples.Example5,
+                };
+                var example = examples[args.Length > 0 ? int.Parse(args[0]) - 1 : 0];
+
                 // Wait() rethrows failures wrapped in an AggregateException, so the first catch
                 // handles the inner exceptions one by one.
                 Task.Run(async () =>
                 {
-                    await SimpleODataClientExamples.Example1();
+                    await example();
                 }).Wait();
             }
             catch (System.AggregateException ae)

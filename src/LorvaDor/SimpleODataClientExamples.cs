@@ -83,7 +83,7 @@ namespace LorvaDor
         public static async Task Example1()
         {
             string sessionId = null;
-            var serviceRoot = new Uri(@"https://odata-demo.example/rest/");
+            var serviceRoot = new Uri(Program.RestRootUri);
             var client = new ODataClient(new ODataClientSettings
             {
                 BaseUri = serviceRoot,
@@ -91,7 +91,7 @@ namespace LorvaDor
             });
             // Login runs before the try block, so if it throws there is no session to log off and
             // the finally is never entered.
-            sessionId = Login(serviceRoot, "tcp://appserver.example:30031", "E1_DEV_PARTNERS_TEST", "", "", "bg");
+            sessionId = Login(serviceRoot, Program.ServerUri, Program.Database, Program.UserName, Program.Password, "bg");
 
             try
             {
@@ -116,13 +116,13 @@ namespace LorvaDor
         public static async Task Example2()
         {
             string sessionId = null;
-            var serviceRoot = new Uri(@"https://odata-demo.example/rest/");
+            var serviceRoot = new Uri(Program.RestRootUri);
             var client = new ODataClient(new ODataClientSettings
             {
                 BaseUri = serviceRoot,
                 BeforeRequest = req => { if (sessionId != null) req.Headers.Add("E1-SessionId", sessionId); },
             });
-            sessionId = Login(serviceRoot, "tcp://appserver.example:30031", "E1_DEV_PARTNERS_TEST", "", "", "bg");
+            sessionId = Login(serviceRoot, Program.ServerUri, Program.Database, Program.UserName, Program.Password, "bg");
             
             try
             {
@@ -152,13 +152,13 @@ namespace LorvaDor
         public static async Task Example3()
         {
             string sessionId = null;
-            var serviceRoot = new Uri(@"https://odata-demo.example/rest/");
+            var serviceRoot = new Uri(Program.RestRootUri);
             var client = new ODataClient(new ODataClientSettings
             {
                 BaseUri = serviceRoot,
                 BeforeRequest = req => { if (sessionId != null) req.Headers.Add("E1-SessionId", sessionId); },
             });
-            sessionId = Login(serviceRoot, "tcp://appserver.example:30031", "E1_DEV_PARTNERS_TEST", "", "", "bg");
+            sessionId = Login(serviceRoot, Program.ServerUri, Program.Database, Program.UserName, Program.Password, "bg");
             
             try
             {
@@ -184,13 +184,13 @@ namespace LorvaDor
         public static async Task Example4()
         {
             string sessionId = null;
-            var serviceRoot = new Uri(@"https://odata-demo.example/rest/");
+            var serviceRoot = new Uri(Program.RestRootUri);
             var client = new ODataClient(new ODataClientSettings
             {
                 BaseUri = serviceRoot,
                 BeforeRequest = req => { if (sessionId != null) req.Headers.Add("E1-SessionId", sessionId); },
             });
-            sessionId = Login(serviceRoot, "tcp://appserver.example:30031", "E1_DEV_PARTNERS_TEST", "", "", "bg");
+            sessionId = Login(serviceRoot, Program.ServerUri, Program.Database, Program.UserName, Program.Password, "bg");
             
             try
             {
@@ -221,13 +221,13 @@ namespace LorvaDor
         public static async Task Example5()
         {
             string sessionId = null;
-            var serviceRoot = new Uri(@"https://odata-demo.example/rest/");
+            var serviceRoot = new Uri(Program.RestRootUri);
             var client = new ODataClient(new ODataClientSettings
             {
                 BaseUri = serviceRoot,
                 BeforeRequest = req => { if (sessionId != null) req.Headers.Add("E1-SessionId", sessionId); },
             });
-            sessionId = Login(serviceRoot, "tcp://appserver.example:30031", "E1_DEV_PARTNERS_TEST", "", "", "bg");
+            sessionId = Login(serviceRoot, Program.ServerUri, Program.Database, Program.UserName, Program.Password, "bg");
             
             try
             {
