@@ -37,7 +37,9 @@ app.Map("/rest/{**path}", async (HttpRequest request, string path) =>
         return Error(401, "No open session");
     try
     {
-        var body = request.Method is "PATCH" or "POST" ? JsonNode.Parse(await new StreamReader(request.Body).ReadToEndAsync()) as JsonObject : null;
+        var body = request.Method is "PATCH" or "POST"
+            ? JsonNode.Parse(await new StreamReader(request.Body).ReadToEndAsync()) as JsonObject ?? throw new JsonException("The body must be a JSON object")
+            : null;
         var expand = request.Query["$expand"].ToString().Split(',', StringSplitOptions.RemoveEmptyEntries);
         var match = Regex.Match(path ?? "", @"^(\w+)(?:\(([^)]*)\))?$");
         lock (sets)
@@ -48,8 +50,6 @@ app.Map("/rest/{**path}", async (HttpRequest request, string path) =>
             var entry = key == null ? null : set.OfType<JsonObject>().FirstOrDefault(e => e["Id"]?.ToString() == key);
             if (key != null && entry == null)
                 return Error(404, "Entry not found: " + path);
-            if ((request.Method is "PATCH" or "POST") && body == null)
-                return Error(400, "The body must be a JSON object");
             switch (request.Method)
             {
                 case "GET" when entry == null:
