@@ -59,14 +59,21 @@ namespace LorvaDor
                 System.Console.WriteLine(e.Message);
                 if (e is Simple.OData.Client.WebRequestException)
                 {
-                    // Parse throws if the response body is not XML.
-                    var xml = System.Xml.Linq.XDocument.Parse(
-                        ((Simple.OData.Client.WebRequestException)e).Response);
-                    // Searches for "message" elements in the root element's namespace, so elements
-                    // in any other namespace are skipped.
-                    var message = xml.Descendants(xml.Root.Name.Namespace + "message");
-                    foreach (var kvp in message) 
-                        if (kvp != null) System.Console.WriteLine(kvp.Value);
+                    var response = ((Simple.OData.Client.WebRequestException)e).Response;
+                    try
+                    {
+                        var xml = System.Xml.Linq.XDocument.Parse(response ?? "");
+                        // Searches for "message" elements in the root element's namespace, so elements
+                        // in any other namespace are skipped.
+                        var message = xml.Descendants(xml.Root.Name.Namespace + "message");
+                        foreach (var kvp in message) 
+                            if (kvp != null) System.Console.WriteLine(kvp.Value);
+                    }
+                    catch (System.Xml.XmlException)
+                    {
+                        // A body that is empty or not XML, such as a JSON error, is printed as it is.
+                        System.Console.WriteLine(response);
+                    }
                 }
                 e = e.InnerException;
             }

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Net;
 using System.Text;
 using System.Threading.Tasks;
+using System.Web;
 
 namespace LorvaDor
 {
@@ -18,10 +19,12 @@ namespace LorvaDor
         {
             var httpRequest = (HttpWebRequest)WebRequest.Create(serviceRoot + "Login");
 
-            // Values are inserted without escaping, so a value containing a single quote or brace
-            // changes the JSON structure. The doubled braces emit literal braces in String.Format.
+            // Values are escaped as JavaScript string content, so a quote in a value stays inside
+            // its string. The doubled braces emit literal braces in String.Format.
             string query = String.Format("{{ServerUrl:'{0}',Database:'{1}',UserName:'{2}',Password:'{3}',Language:'{4}'}}",
-                talleNoServerUrl, database, userName, password, language);
+                HttpUtility.JavaScriptStringEncode(talleNoServerUrl), HttpUtility.JavaScriptStringEncode(database),
+                HttpUtility.JavaScriptStringEncode(userName), HttpUtility.JavaScriptStringEncode(password),
+                HttpUtility.JavaScriptStringEncode(language));
 
             byte[] queryBytes = Encoding.UTF8.GetBytes(query);
 
