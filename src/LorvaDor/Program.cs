@@ -65,9 +65,9 @@ namespace LorvaDor
                         var xml = System.Xml.Linq.XDocument.Parse(response ?? "");
                         // Searches for "message" elements in the root element's namespace, so elements
                         // in any other namespace are skipped.
-                        var message = xml.Descendants(xml.Root.Name.Namespace + "message");
-                        foreach (var kvp in message) 
-                            if (kvp != null) System.Console.WriteLine(kvp.Value);
+                        var messages = xml.Descendants(xml.Root.Name.Namespace + "message");
+                        foreach (var message in messages) 
+                            if (message != null) System.Console.WriteLine(message.Value);
                     }
                     catch (System.Xml.XmlException)
                     {

@@ -74,7 +74,7 @@ namespace LorvaDor
                 // returns the already received response rather than sending again.
                 using (var responseStream = httpRequest.GetResponse().GetResponseStream())
                 {
-                    var logoffResult = new StreamReader(responseStream).ReadToEnd();
+                    new StreamReader(responseStream).ReadToEnd();
                 }
             }
         }
